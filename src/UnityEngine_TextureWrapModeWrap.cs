@@ -34,8 +34,7 @@ public class UnityEngine_TextureWrapModeWrap
 	{
 		// Lua numbers arrive as doubles; the int cast truncates toward zero, so 1.9 becomes 1.
 		int arg = (int)LuaDLL.lua_tonumber(L, 1);
-		UnityEngine.TextureWrapMode o = (UnityEngine.TextureWrapMode)arg;
-		ToLua.Push(L, o);
+		ToLua.Push(L, (UnityEngine.TextureWrapMode)arg);
 		return 1;
 	}
 }
